@@ -1,0 +1,6 @@
+public static class Constants
+{
+    public static bool isGamePause;
+    public static bool isGameOver;
+    public static bool isParkingComplete;
+}
